@@ -45,6 +45,33 @@ namespace CALNELIA.Toon
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
 
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe override void SetValue(Material material, int value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+			ptr[1] = &value;
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RenderPriorityProperty.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe override void SetValue(Material material, int value, bool option)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[3];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+			ptr[1] = &value;
+			ptr[2] = &option;
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RenderPriorityProperty.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Int32_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object without running any native constructor.
 		/// </summary>
@@ -90,6 +117,45 @@ namespace CALNELIA.Toon
 			// The Surface result comes back boxed and is read through the unboxed pointer, so the
 			// managed enum must keep the same size as the native one.
 			return *(Surface*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe override void SetValue(Material material, Surface value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+			ptr[1] = &value;
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SurfaceProperty.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Surface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe override void SetValue(Material material, Surface value, bool option)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[3];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+			ptr[1] = &value;
+			ptr[2] = &option;
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SurfaceProperty.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Surface_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe SurfaceProperty(Uniform uniform, Il2CppStringArray keywords) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurfaceProperty>.NativeClassPtr))
+		{
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(SurfaceProperty.NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>
@@ -139,6 +205,31 @@ namespace CALNELIA.Toon
 			// As with Surface, the Blend enum is read from the boxed payload and must match the
 			// native size.
 			return *(Blend*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe override void SetValue(Material material, Blend value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
+			ptr[1] = &value;
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BlendProperty.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Blend_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+		public unsafe BlendProperty(Uniform uniform, Il2CppStringArray keywords) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BlendProperty>.NativeClassPtr))
+		{
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
+			IntPtr intPtr = default;
+			IL2CPP.il2cpp_runtime_invoke(BlendProperty.NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>

@@ -30,4 +30,9 @@ public class ColorProperty : Property<Color>
 	{
 		return material.GetColor(Name);
 	}
+
+	public override void SetValue(Material material, Color value)
+	{
+		material.SetColor(Name, value);
+	}
 }

@@ -39,11 +39,23 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe EnvironmentReflectionProperty(CALNELIA.Toon.Uniform uniform, Il2CppStringArray keywords) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CALNELIA.Toon.EnvironmentReflectionProperty>.NativeClassPtr))
+    {
+        var il2cpp_param_arr = stackalloc void*[2];
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)uniform));
+        il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)keywords));
+        var exp = default(System.IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override unsafe CALNELIA.Toon.EnvironmentReflection GetValue(UnityEngine.Material material)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
         var exp = default(System.IntPtr);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_EnvironmentReflection_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         // Native exceptions are rethrown here before the return value is touched.
@@ -52,5 +64,18 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
         // between the two types would yield wrong values.
         CALNELIA.Toon.EnvironmentReflection __result = *(CALNELIA.Toon.EnvironmentReflection*)IL2CPP.il2cpp_object_unbox(ret);
         return __result;
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public override unsafe void SetValue(UnityEngine.Material material, CALNELIA.Toon.EnvironmentReflection value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var il2cpp_param_arr = stackalloc void*[2];
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[1] = &value;
+        var exp = default(System.IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_EnvironmentReflection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 }

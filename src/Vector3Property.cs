@@ -11,4 +11,9 @@ public class Vector3Property : Property<Vector3>
         // GetVector returns a Vector4; the implicit conversion to Vector3 drops the w component.
         return material.GetVector(Name);
     }
+
+    public override void SetValue(Material material, Vector3 value)
+    {
+        material.SetVector(Name, value);
+    }
 }

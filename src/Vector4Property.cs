@@ -11,4 +11,9 @@ public class Vector4Property : Property<Vector4>
         // Reads the uniform as a four-component vector, with all components kept.
         return material.GetVector(Name);
     }
+
+    public override void SetValue(Material material, Vector4 value)
+    {
+        material.SetVector(Name, value);
+    }
 }

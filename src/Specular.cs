@@ -1,0 +1,11 @@
+namespace CALNELIA.Toon;
+
+/// <summary>
+/// Builtin is zero, so it is the default specular model.
+/// </summary>
+public enum Specular
+{
+	Builtin,
+	Custom,
+	Off
+}

@@ -62,7 +62,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		NativeFieldInfoPtr_FCB4AD6C57E55821B9E5DD10B7DFE59F9E52214472CCAD82E7C4391797179CDF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "FCB4AD6C57E55821B9E5DD10B7DFE59F9E52214472CCAD82E7C4391797179CDF");
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1482)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1482")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -74,7 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1517)]
 	[ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1517")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -29,6 +29,7 @@ internal static unsafe class Domain
         Define("UnityEngine.UI.dll", "UnityEngine.UI", "Text");
         Define("UnityEngine.UI.dll", "UnityEngine.UI", "Slider");
         ToonClasses.Define();
+        ExampleClasses.Define();
     }
 
     // Runs the static constructor above, once.
@@ -94,6 +95,13 @@ internal static unsafe class Domain
     }
 
     public static T Arg<T>(IntPtr value) where T : unmanaged => *(T*)value;
+
+    // For a body that returns nothing.
+    public static IntPtr Void(Action body)
+    {
+        body();
+        return IntPtr.Zero;
+    }
 }
 
 internal sealed unsafe class NativeClass

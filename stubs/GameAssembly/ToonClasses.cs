@@ -34,16 +34,16 @@ internal static class ToonClasses
 
         Property("TilingProperty", 100663355)
             .Method(100663356, "GetValue", 1, (self, a) => Domain.Box(new Material(a[0]).GetTextureScale(Id(self))))
-            .Method(100663357, "SetValue", 2, (self, a) => Void(() => new Material(a[0]).SetTextureScale(Id(self), Domain.Arg<Vector2>(a[1]))));
+            .Method(100663357, "SetValue", 2, (self, a) => Domain.Void(() => new Material(a[0]).SetTextureScale(Id(self), Domain.Arg<Vector2>(a[1]))));
         Property("OffsetProperty", 100663358)
             .Method(100663359, "GetValue", 1, (self, a) => Domain.Box(new Material(a[0]).GetTextureOffset(Id(self))))
-            .Method(100663360, "SetValue", 2, (self, a) => Void(() => new Material(a[0]).SetTextureOffset(Id(self), Domain.Arg<Vector2>(a[1]))));
+            .Method(100663360, "SetValue", 2, (self, a) => Domain.Void(() => new Material(a[0]).SetTextureOffset(Id(self), Domain.Arg<Vector2>(a[1]))));
 
         EnumProperty("SpecularProperty", 100663361);
         EnumProperty("EnvironmentReflectionProperty", 100663364);
         IntProperty("StencilModeProperty", 100663367);
         IntProperty("RenderPriorityProperty", 100663370)
-            .Method(100663373, "SetValue", 3, (self, a) => Void(() =>
+            .Method(100663373, "SetValue", 3, (self, a) => Domain.Void(() =>
             {
                 var value = Domain.Arg<int>(a[1]);
                 new Material(a[0]).SetInt(Id(self), value);
@@ -51,7 +51,7 @@ internal static class ToonClasses
                     new Material(a[0]).renderQueue = value;
             }));
         EnumProperty("SurfaceProperty", 100663374)
-            .Method(100663377, "SetValue", 3, (self, a) => Void(() =>
+            .Method(100663377, "SetValue", 3, (self, a) => Domain.Void(() =>
             {
                 var surface = Domain.Arg<int>(a[1]);
                 SetEnum(self, new Material(a[0]), surface);
@@ -82,13 +82,13 @@ internal static class ToonClasses
     static NativeClass IntProperty(string name, uint ctor) =>
         Property(name, ctor)
             .Method(ctor + 1, "GetValue", 1, (self, a) => Domain.Box(new Material(a[0]).GetInt(Id(self))))
-            .Method(ctor + 2, "SetValue", 2, (self, a) => Void(() => new Material(a[0]).SetInt(Id(self), Domain.Arg<int>(a[1]))));
+            .Method(ctor + 2, "SetValue", 2, (self, a) => Domain.Void(() => new Material(a[0]).SetInt(Id(self), Domain.Arg<int>(a[1]))));
 
     // As IntProperty, with a keyword per value: setting one enables its keyword and disables the others.
     static NativeClass EnumProperty(string name, uint ctor) =>
         Property(name, ctor, "_keywords")
             .Method(ctor + 1, "GetValue", 1, (self, a) => Domain.Box(new Material(a[0]).GetInt(Id(self))))
-            .Method(ctor + 2, "SetValue", 2, (self, a) => Void(() => SetEnum(self, new Material(a[0]), Domain.Arg<int>(a[1]))));
+            .Method(ctor + 2, "SetValue", 2, (self, a) => Domain.Void(() => SetEnum(self, new Material(a[0]), Domain.Arg<int>(a[1]))));
 
     static void SetEnum(IntPtr self, Material material, int value)
     {
@@ -107,10 +107,4 @@ internal static class ToonClasses
     }
 
     static int Id(IntPtr property) => new Obj(property)["_uniform"].Get<int>("_id");
-
-    static IntPtr Void(Action body)
-    {
-        body();
-        return IntPtr.Zero;
-    }
 }

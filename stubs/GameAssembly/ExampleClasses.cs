@@ -190,8 +190,9 @@ internal static class ExampleClasses
     static void ShowCurrent(IntPtr controller)
     {
         var objects = Items(new Obj(controller).Get<IntPtr>("_objects"));
+        var current = new Obj(controller).Get<int>("currentIndex");
         for (var i = 0; i < objects.Count; i++)
-            new GameObject(objects[i]).SetActive(i == new Obj(controller).Get<int>("currentIndex"));
+            new GameObject(objects[i]).SetActive(i == current);
     }
 
     // A new state machine of the owner's nested class, at its first state.

@@ -131,7 +131,7 @@ internal sealed unsafe class NativeClass
         ref var end = ref isStatic ? ref staticSize : ref InstanceSize;
         var offset = (end + align - 1) / align * align;
         end = offset + size;
-        Fields[name] = new NativeField(this, name, offset, size, reference, isStatic);
+        Fields[name] = new NativeField(this, name, offset, size, reference);
         return this;
     }
 
@@ -173,12 +173,12 @@ internal sealed unsafe class NativeField
     public readonly NativeClass Owner;
     public readonly string Name;
     public readonly int Offset, Size;
-    public readonly bool IsReference, IsStatic;
+    public readonly bool IsReference;
     public readonly IntPtr Handle;
 
-    public NativeField(NativeClass owner, string name, int offset, int size, bool reference, bool isStatic)
+    public NativeField(NativeClass owner, string name, int offset, int size, bool reference)
     {
-        (Owner, Name, Offset, Size, IsReference, IsStatic) = (owner, name, offset, size, reference, isStatic);
+        (Owner, Name, Offset, Size, IsReference) = (owner, name, offset, size, reference);
         Handle = GCHandle.ToIntPtr(GCHandle.Alloc(this));
     }
 

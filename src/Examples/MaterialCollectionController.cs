@@ -94,7 +94,7 @@ namespace CALNELIA.Toon.Examples
                     if( skyboxes.Contains( rend.sharedMaterials[ i ] ) )
                     {
                         Material[]	mats	=	rend.sharedMaterials;
-                        mats[ i ]			=	null;
+                        mats[ i ]			=	skyboxes[ currentIndex ];
 
                         rend.sharedMaterials	=	mats; 
                     }

@@ -38,10 +38,10 @@ public class AlphaClippingProperty : Property<Boolean>
     {
         // Argument order must match the native signature: uniform first, keyword second.
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)uniform));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
         // The keyword is copied into a new native string before the call; a null keyword is passed
         // on as is.
-        il2cpp_param_arr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(((System.String)keyword));
+        il2cpp_param_arr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(keyword);
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         // A native exception is reported through exp and rethrown here as a managed exception.
@@ -54,7 +54,7 @@ public class AlphaClippingProperty : Property<Boolean>
         // Fails early when this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
         // Resolved through the object's virtual table, so a subclass override in the game runs
         // instead of this base method.
@@ -62,8 +62,7 @@ public class AlphaClippingProperty : Property<Boolean>
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // The native call returns a boxed bool; unboxing reads the raw value, so the declared
         // return type must match the native one exactly.
-        Boolean __result = *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
-        return __result;
+        return *(Boolean*)IL2CPP.il2cpp_object_unbox(ret);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -71,7 +70,7 @@ public class AlphaClippingProperty : Property<Boolean>
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);

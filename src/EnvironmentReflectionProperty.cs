@@ -15,7 +15,7 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
     /// Converts the managed keywords into a new native string array before forwarding to the
     /// array-taking constructor.
     /// </summary>
-    public EnvironmentReflectionProperty(CALNELIA.Toon.Uniform uniform, params System.String[] keywords) : this(uniform, (new Il2CppStringArray(keywords)))
+    public EnvironmentReflectionProperty(CALNELIA.Toon.Uniform uniform, params System.String[] keywords) : this(uniform, new Il2CppStringArray(keywords))
     {
     }
 
@@ -42,8 +42,8 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
     public unsafe EnvironmentReflectionProperty(CALNELIA.Toon.Uniform uniform, Il2CppStringArray keywords) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CALNELIA.Toon.EnvironmentReflectionProperty>.NativeClassPtr))
     {
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)uniform));
-        il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)keywords));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
+        il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
@@ -55,15 +55,14 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_EnvironmentReflection_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         // Native exceptions are rethrown here before the return value is touched.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // Unboxes the native result and reads it as EnvironmentReflection; a layout mismatch
         // between the two types would yield wrong values.
-        CALNELIA.Toon.EnvironmentReflection __result = *(CALNELIA.Toon.EnvironmentReflection*)IL2CPP.il2cpp_object_unbox(ret);
-        return __result;
+        return *(CALNELIA.Toon.EnvironmentReflection*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -72,7 +71,7 @@ public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.Envi
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_EnvironmentReflection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);

@@ -15,7 +15,7 @@ public partial class SpecularProperty : Property<CALNELIA.Toon.Specular>
     /// Convenience overload: copies the managed keyword array into a new native string array and
     /// passes it to the array-taking constructor.
     /// </summary>
-    public SpecularProperty(CALNELIA.Toon.Uniform uniform, params System.String[] keywords) : this(uniform, (new Il2CppStringArray(keywords)))
+    public SpecularProperty(CALNELIA.Toon.Uniform uniform, params System.String[] keywords) : this(uniform, new Il2CppStringArray(keywords))
     {
     }
 
@@ -42,8 +42,8 @@ public partial class SpecularProperty : Property<CALNELIA.Toon.Specular>
     public unsafe SpecularProperty(CALNELIA.Toon.Uniform uniform, Il2CppStringArray keywords) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CALNELIA.Toon.SpecularProperty>.NativeClassPtr))
     {
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)uniform));
-        il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)keywords));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
+        il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
@@ -55,14 +55,13 @@ public partial class SpecularProperty : Property<CALNELIA.Toon.Specular>
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Specular_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // The result is unboxed and reinterpreted as Specular, so the managed type must share the
         // native value's size and layout.
-        CALNELIA.Toon.Specular __result = *(CALNELIA.Toon.Specular*)IL2CPP.il2cpp_object_unbox(ret);
-        return __result;
+        return *(CALNELIA.Toon.Specular*)IL2CPP.il2cpp_object_unbox(ret);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -71,7 +70,7 @@ public partial class SpecularProperty : Property<CALNELIA.Toon.Specular>
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Specular_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);

@@ -34,7 +34,7 @@ public class TilingProperty : Property<Vector2>
     public unsafe TilingProperty(CALNELIA.Toon.Uniform uniform) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CALNELIA.Toon.TilingProperty>.NativeClassPtr))
     {
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)uniform));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         // Any exception thrown by the native constructor surfaces here rather than being lost.
@@ -46,14 +46,13 @@ public class TilingProperty : Property<Vector2>
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[1];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Vector2_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // The returned Vector2 is boxed natively; the unboxed bytes are read as a managed Vector2,
         // which relies on both layouts being two consecutive floats.
-        Vector2 __result = *(Vector2*)IL2CPP.il2cpp_object_unbox(ret);
-        return __result;
+        return *(Vector2*)IL2CPP.il2cpp_object_unbox(ret);
     }
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -61,7 +60,7 @@ public class TilingProperty : Property<Vector2>
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_param_arr = stackalloc void*[2];
-        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)material));
+        il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);

@@ -22,7 +22,7 @@ namespace CALNELIA.Toon
 			IntPtr intPtr = default;
 			// The wrapper is allocated first by the chained constructor, then the native
 			// constructor runs on that same object with the uniform as its only argument.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RenderPriorityProperty.NativeMethodInfoPtr__ctor_Public_Void_Uniform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(RenderPriorityProperty.NativeMethodInfoPtr__ctor_Public_Void_Uniform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
 			// Any exception thrown natively comes back through this out value and is rethrown here
 			// as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -42,7 +42,7 @@ namespace CALNELIA.Toon
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns the int boxed; unboxing yields a pointer to the payload,
 			// read here as a 32-bit value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
 
 		[CallerCount(0)]
@@ -102,7 +102,7 @@ namespace CALNELIA.Toon
 		}
 	}
 
-	public partial class SurfaceProperty : Property<Surface, bool>
+	public class SurfaceProperty : Property<Surface, bool>
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 886933, XrefRangeEnd = 886936, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -116,7 +116,7 @@ namespace CALNELIA.Toon
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The Surface result comes back boxed and is read through the unboxed pointer, so the
 			// managed enum must keep the same size as the native one.
-			return *(Surface*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			return *(Surface*)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
 
 		[CallerCount(0)]
@@ -190,7 +190,7 @@ namespace CALNELIA.Toon
 		}
 	}
 
-	public partial class BlendProperty : Property<Blend>
+	public class BlendProperty : Property<Blend>
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887011, XrefRangeEnd = 887014, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -204,7 +204,7 @@ namespace CALNELIA.Toon
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// As with Surface, the Blend enum is read from the boxed payload and must match the
 			// native size.
-			return *(Blend*)(void*)IL2CPP.il2cpp_object_unbox(ptr3);
+			return *(Blend*)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
 
 		[CallerCount(0)]
@@ -276,9 +276,8 @@ namespace CALNELIA.Toon
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A getter has no arguments, so a null argument array is passed.
-				void** ptr = null;
 				IntPtr intPtr = default;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr_get_name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native string is copied into a new managed string on every read.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -291,12 +290,11 @@ namespace CALNELIA.Toon
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				void** ptr = null;
 				IntPtr intPtr = default;
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr_get_id_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The id is boxed by the native call, as with the other value getters.
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+				return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
 		}
 
@@ -309,7 +307,7 @@ namespace CALNELIA.Toon
 			IntPtr ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			void** ptr2 = (void**)(&ptr);
 			IntPtr intPtr = default;
-			IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(Uniform.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -326,13 +324,13 @@ namespace CALNELIA.Toon
 			{
 				// The field offset comes from the native class at run time, so this read follows
 				// the native layout even if it differs from the order declared here.
-				IntPtr ptr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__name);
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__name);
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr = (IntPtr)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__name);
+				IntPtr ptr = intPtr + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__name);
 				// A reference field must be stored through the GC write barrier so the native
 				// collector sees the new string; a plain pointer write could let it be collected
 				// while still referenced.
@@ -347,15 +345,15 @@ namespace CALNELIA.Toon
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__id);
-				return *(int*)(void*)ptr;
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__id);
+				return *(int*)ptr;
 			}
 			set
 			{
 				// The int field is a value, not a reference, so a direct write needs no write
 				// barrier.
-				IntPtr ptr = (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__id);
-				*(int*)(void*)ptr = value;
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Uniform.NativeFieldInfoPtr__id);
+				*(int*)ptr = value;
 			}
 		}
 

@@ -6,7 +6,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Rendering;
 
-public partial class EnumProperty<T> : Property<T> where T : Enum
+public class EnumProperty<T> : Property<T> where T : Enum
 {
 	public EnumProperty
 	(

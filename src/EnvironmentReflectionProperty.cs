@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace CALNELIA.Toon;
 
-public partial class EnvironmentReflectionProperty : Property<CALNELIA.Toon.EnvironmentReflection>
+public class EnvironmentReflectionProperty : Property<CALNELIA.Toon.EnvironmentReflection>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_Public_Virtual_EnvironmentReflection_Material_0;

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace CALNELIA.Toon;
 
-public partial class SpecularProperty : Property<CALNELIA.Toon.Specular>
+public class SpecularProperty : Property<CALNELIA.Toon.Specular>
 {
     private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_GetValue_Public_Virtual_Specular_Material_0;

@@ -15,12 +15,12 @@ namespace CALNELIA.Toon.Examples
         {
             get
             {
-                global::System.IntPtr ptrToValueType = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materials));
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_materials);
                 // The field holds an object reference, read here as a raw native pointer.
-                global::System.IntPtr ptr = *(IntPtr*) (void*) ptrToValueType;
-                global::Il2CppSystem.Collections.Generic.List<UnityEngine.Material> result;
+                IntPtr ptr = *(IntPtr*) fieldAddress;
+                Il2CppSystem.Collections.Generic.List<UnityEngine.Material> result;
                 // A zero pointer is a native null, which is returned as null rather than wrapped.
-                if (ptr == global::System.IntPtr.Zero)
+                if (ptr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -44,12 +44,11 @@ namespace CALNELIA.Toon.Examples
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887466, XrefRangeEnd = 887474, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MaterialSet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaterialSet>.NativeClassPtr))
         {
-            global::System.IntPtr value = default;
-            global::System.IntPtr* intPtr = null;
-            // The native constructor takes no arguments, so the argument array pointer stays null.
-            // Any native exception comes back through value.
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr exc = default;
+            // The native constructor takes no arguments, so the argument array pointer is null.
+            // Any native exception comes back through exc.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_materials;
@@ -60,7 +59,7 @@ namespace CALNELIA.Toon.Examples
         {
             // The class pointer must be set before the field and method lookups below, since both
             // resolve against it.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<MaterialSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("CALNELIA.Toon.dll", "CALNELIA.Toon.Examples", "MaterialSet");
+            Il2CppClassPointerStore<MaterialSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("CALNELIA.Toon.dll", "CALNELIA.Toon.Examples", "MaterialSet");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MaterialSet>.NativeClassPtr);
             NativeFieldInfoPtr_materials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MaterialSet>.NativeClassPtr, "materials");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MaterialSet>.NativeClassPtr, 100663434);
@@ -69,7 +68,7 @@ namespace CALNELIA.Toon.Examples
         /// <summary>
         /// Wraps an existing native object without running the native constructor.
         /// </summary>
-        public MaterialSet(global::System.IntPtr pointer) : base(pointer)
+        public MaterialSet(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -31,10 +31,9 @@ namespace CALNELIA.Toon.Examples
         public unsafe void Awake()
         {
             var il2cppException = default(global::System.IntPtr);
-            var array = (global::System.IntPtr*) null;
             // No arguments are passed, so the argument array stays null; a native exception is
             // returned through il2cppException instead of being thrown here.
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             // This turns a non-zero native exception pointer into a managed exception, so native
             // failures reach the caller.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -45,8 +44,7 @@ namespace CALNELIA.Toon.Examples
         public unsafe void Update()
         {
             var il2cppException = default(global::System.IntPtr);
-            var array = (global::System.IntPtr*) null;
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr_Update_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -59,8 +57,7 @@ namespace CALNELIA.Toon.Examples
         public unsafe MoveObject() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MoveObject>.NativeClassPtr))
         {
             var il2cppException = default(global::System.IntPtr);
-            var array = (global::System.IntPtr*) null;
-            var intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref il2cppException);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MoveObject.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -76,13 +73,13 @@ namespace CALNELIA.Toon.Examples
             {
                 // Fields are read in place at the native offset, so Vector3 must match the native
                 // layout byte for byte.
-                var value = (global::UnityEngine.Vector3*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__startPosition));
-                return *value;
+                var fieldAddress = (global::UnityEngine.Vector3*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__startPosition));
+                return *fieldAddress;
             }
             set
             {
-                var value2 = (global::UnityEngine.Vector3*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__startPosition));
-                *value2 = value;
+                var fieldAddress = (global::UnityEngine.Vector3*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__startPosition));
+                *fieldAddress = value;
             }
         }
 
@@ -90,8 +87,8 @@ namespace CALNELIA.Toon.Examples
         {
             get
             {
-                var array = (global::System.IntPtr*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__targetPosition));
-                var intPtr = *array;
+                var fieldAddress = (global::System.IntPtr*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__targetPosition));
+                var intPtr = *fieldAddress;
                 var result = default(global::UnityEngine.Transform);
                 // A zero native reference comes back as null rather than as a wrapper.
                 if (intPtr != global::System.IntPtr.Zero)
@@ -102,15 +99,13 @@ namespace CALNELIA.Toon.Examples
             }
             set
             {
-                var value2 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var obj = (byte*) value2;
-                var intPtr = (global::System.IntPtr) (obj + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__targetPosition));
-                // Unlike the NotNull form, this accepts a null Transform and stores a zero
-                // reference.
-                var value3 = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+                var objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var intPtr = (global::System.IntPtr) ((byte*) objectPointer + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__targetPosition));
                 // A reference field is written through the write barrier so the native garbage
-                // collector sees the new reference; a raw pointer store would skip it.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value2, intPtr, value3);
+                // collector sees the new reference; a raw pointer store would skip it. Unlike the
+                // NotNull form, Il2CppObjectBaseToPtr accepts a null Transform and stores a zero
+                // reference.
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, intPtr, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -118,13 +113,13 @@ namespace CALNELIA.Toon.Examples
         {
             get
             {
-                var value = (float*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__speed));
-                return *value;
+                var fieldAddress = (float*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__speed));
+                return *fieldAddress;
             }
             set
             {
-                var value2 = (float*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__speed));
-                *value2 = value;
+                var fieldAddress = (float*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MoveObject.NativeFieldInfoPtr__speed));
+                *fieldAddress = value;
             }
         }
     }

@@ -61,16 +61,15 @@ public class SpectateCamera : MonoBehaviour
 			// it throws on null before any native invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = null;
 			// Getters take no arguments, so a null argument array is passed; the result comes back
 			// boxed and is unboxed below.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_locked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_locked_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			// A native exception is reported through the out pointer rather than thrown; this
 			// rethrows it as a managed exception before the boxed result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Reads the bool straight out of the boxed native result; this relies on the native
 			// getter returning a boxed Boolean.
-			return *(bool*)((IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -80,10 +79,9 @@ public class SpectateCamera : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// The lock toggle runs entirely in native code; the managed side only forwards the call
 		// and surfaces any native exception.
-		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_ChangeLockState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_ChangeLockState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -93,9 +91,8 @@ public class SpectateCamera : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// Forwards to the native method that brings the lock state and its label up to date.
-		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_UpdateLockState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_UpdateLockState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -107,11 +104,10 @@ public class SpectateCamera : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_distance_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Same unboxing pattern as the lock getter, read as a 32-bit float.
-			return *(float*)((IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -122,10 +118,9 @@ public class SpectateCamera : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_get_time_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(float*)((IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3));
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 	}
 
@@ -135,10 +130,9 @@ public class SpectateCamera : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
 		// Forwards Unity's per-frame update to the native implementation, which drives the orbit
 		// around the centre point.
-		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -148,8 +142,7 @@ public class SpectateCamera : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpectateCamera>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(IntPtr*)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SpectateCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,8 +203,7 @@ public class SpectateCamera : MonoBehaviour
 			}
 			else
 			{
-				Text text = null;
-				result = text;
+				result = null;
 			}
 			return result;
 		}
@@ -277,8 +269,7 @@ public class SpectateCamera : MonoBehaviour
 			}
 			else
 			{
-				Transform transform = null;
-				result = transform;
+				result = null;
 			}
 			return result;
 		}

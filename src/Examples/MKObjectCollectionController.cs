@@ -63,10 +63,9 @@ public partial class MKObjectCollectionController : MonoBehaviour
 			// Turns a native exception into a managed throw before the return value is used, so a
 			// failed call never yields a half-valid result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A zero pointer means no instance is registered, and maps to null instead of wrapping
 			// an empty handle.
-			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<MKObjectCollectionController>(intPtr2) : null;
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<MKObjectCollectionController>(intPtr) : null;
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 887641, XrefRangeEnd = 887645, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -77,7 +76,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 			// receives.
 			void** obj = stackalloc void*[1];
 			*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_MKObjectCollectionController_0, IntPtr.Zero, obj, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_instance_Private_Static_set_Void_MKObjectCollectionController_0, IntPtr.Zero, obj, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -92,7 +91,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Awake is private on the native side; calling it here runs the same startup logic Unity
 		// would run.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -103,7 +102,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Runs the native teardown; it does not destroy this wrapper or the native object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,9 +114,8 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Animate_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A zero return maps to null, so callers must check before stepping it.
-		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2) : null;
+		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr) : null;
 	}
 
 	/// <summary>
@@ -130,7 +128,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeAll_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -142,7 +140,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		// native logic twice in that frame.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -152,7 +150,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MKObjectCollectionController>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,8 +197,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 		{
 			IntPtr value = default(IntPtr);
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance_k__BackingField, &value);
-			IntPtr num = value;
-			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<MKObjectCollectionController>(num) : null;
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<MKObjectCollectionController>(value) : null;
 		}
 		set
 		{
@@ -261,7 +258,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier so the collector tracks the new
 			// reference; a plain pointer store could leave it unseen.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__objects)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -277,7 +274,7 @@ public partial class MKObjectCollectionController : MonoBehaviour
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same barrier rule as the list field; storing null here drops the reference to the
 			// running enumerator.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)val + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using CALNELIA.Toon.Examples;
 using UnityEngine;
 
 namespace CALNELIA.Toon.Examples
@@ -102,7 +101,7 @@ namespace CALNELIA.Toon.Examples
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaterialCollection.NativeFieldInfoPtr__meshRenderer));
                 // Reads the raw reference stored at the field's offset inside the native object.
-                IntPtr newObject = *(IntPtr*)(void*)intPtr;
+                IntPtr newObject = *(IntPtr*)intPtr;
                 MeshRenderer result;
                 // A null native reference maps to null rather than a wrapper.
                 if (newObject == IntPtr.Zero)
@@ -134,7 +133,7 @@ namespace CALNELIA.Toon.Examples
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaterialCollection.NativeFieldInfoPtr_materialSets));
-                IntPtr newObject = *(IntPtr*)(void*)intPtr;
+                IntPtr newObject = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.List<MaterialSet> result;
                 if (newObject == IntPtr.Zero)
                 {
@@ -164,7 +163,7 @@ namespace CALNELIA.Toon.Examples
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MaterialCollection.NativeFieldInfoPtr__currentIndex));
-                return *(int*)(void*)intPtr;
+                return *(int*)intPtr;
             }
             set
             {

@@ -44,7 +44,7 @@ public class RotateObject : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// MoveNext returns a boxed native bool; the result is unboxed and read as a single
 			// byte. True means the coroutine yielded again, false means it finished.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
 
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -56,10 +56,9 @@ public class RotateObject : MonoBehaviour
 				nint exc = 0;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
 				// A zero native pointer maps to null; any other pointer is wrapped through the
 				// object pool rather than a fresh wrapper per call.
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -81,8 +80,7 @@ public class RotateObject : MonoBehaviour
 				nint exc = 0;
 				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				nint num2 = num;
-				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
 		}
 
@@ -142,12 +140,12 @@ public class RotateObject : MonoBehaviour
 				// Field offsets are looked up from the native field info on every access, so these
 				// properties read and write the live native object directly; nothing is cached on
 				// the managed side.
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -155,8 +153,8 @@ public class RotateObject : MonoBehaviour
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				nint num2 = *(nint*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				nint num2 = *(nint*)num;
 				return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
 			}
 			set
@@ -166,7 +164,7 @@ public class RotateObject : MonoBehaviour
 				// pointer store, so the collector sees the new reference; a plain store could let
 				// the target be collected while still referenced. Passing null stores a zero
 				// pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -178,14 +176,14 @@ public class RotateObject : MonoBehaviour
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				nint num2 = *(nint*)(void*)num;
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num2 = *(nint*)num;
 				return (num2 == 0) ? null : Il2CppObjectPool.Get<RotateObject>(num2);
 			}
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -262,10 +260,9 @@ public class RotateObject : MonoBehaviour
 		nint exc = 0;
 		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeYDirection_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint num2 = num;
 		// Returns a new enumerator wrapping the native state machine, or null if the native call
 		// returned zero. It does not start the coroutine by itself.
-		return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(num2);
+		return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(num);
 	}
 
 	[CallerCount(0)]
@@ -303,12 +300,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateSpeedY));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateSpeedY));
+			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateSpeedY)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rotateSpeedY)) = value;
 		}
 	}
 
@@ -316,12 +313,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceSpeed));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceSpeed));
+			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceSpeed)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceSpeed)) = value;
 		}
 	}
 
@@ -329,12 +326,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceLimit));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceLimit));
+			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceLimit)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__bounceLimit)) = value;
 		}
 	}
 
@@ -345,12 +342,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitYRotation));
-			return *(bool*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitYRotation));
+			return *(bool*)num;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitYRotation)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_limitYRotation)) = value;
 		}
 	}
 
@@ -358,12 +355,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondsForChange));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondsForChange));
+			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondsForChange)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondsForChange)) = value;
 		}
 	}
 
@@ -371,12 +368,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionYRotation));
-			return *(float*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionYRotation));
+			return *(float*)num;
 		}
 		set
 		{
-			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionYRotation)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_directionYRotation)) = value;
 		}
 	}
 
@@ -388,12 +385,12 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPos));
-			return *(Vector3*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPos));
+			return *(Vector3*)num;
 		}
 		set
 		{
-			*(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPos)) = value;
+			*(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPos)) = value;
 		}
 	}
 
@@ -404,8 +401,8 @@ public class RotateObject : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine));
-			nint num2 = *(nint*)(void*)num;
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine));
+			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : Il2CppObjectPool.Get<IEnumerator>(num2);
 		}
 		set
@@ -413,7 +410,7 @@ public class RotateObject : MonoBehaviour
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier rule as the other reference fields: a plain pointer store here
 			// could leave the collector unaware of the enumerator held by this component.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_coroutine)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

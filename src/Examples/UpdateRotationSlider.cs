@@ -36,16 +36,16 @@ public class UpdateRotationSlider : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__slider));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__slider));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			// A zero native pointer means no slider is assigned, and the getter returns null.
-			return (!(intPtr3 == IntPtr.Zero)) ? Il2CppObjectPool.Get<Slider>(intPtr3) : null;
+			return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<Slider>(intPtr3) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the stored slider reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__slider)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__slider)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -54,15 +54,15 @@ public class UpdateRotationSlider : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spectateCamera));
-			IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
+			IntPtr intPtr2 = (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spectateCamera));
+			IntPtr intPtr3 = *(IntPtr*)intPtr2;
 			// A zero pointer yields null, so check for null before use.
-			return (!(intPtr3 == IntPtr.Zero)) ? Il2CppObjectPool.Get<SpectateCamera>(intPtr3) : null;
+			return (intPtr3 != IntPtr.Zero) ? Il2CppObjectPool.Get<SpectateCamera>(intPtr3) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spectateCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spectateCamera)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

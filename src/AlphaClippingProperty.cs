@@ -43,7 +43,7 @@ public class AlphaClippingProperty : Property<Boolean>
         // on as is.
         il2cpp_param_arr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(keyword);
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         // A native exception is reported through exp and rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
@@ -58,7 +58,7 @@ public class AlphaClippingProperty : Property<Boolean>
         var exp = default(System.IntPtr);
         // Resolved through the object's virtual table, so a subclass override in the game runs
         // instead of this base method.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Boolean_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Boolean_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // The native call returns a boxed bool; unboxing reads the raw value, so the declared
         // return type must match the native one exactly.
@@ -73,7 +73,7 @@ public class AlphaClippingProperty : Property<Boolean>
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 }

@@ -45,7 +45,7 @@ public class EnvironmentReflectionProperty : Property<CALNELIA.Toon.EnvironmentR
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
         il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 
@@ -57,7 +57,7 @@ public class EnvironmentReflectionProperty : Property<CALNELIA.Toon.EnvironmentR
         var il2cpp_param_arr = stackalloc void*[1];
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_EnvironmentReflection_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_EnvironmentReflection_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         // Native exceptions are rethrown here before the return value is touched.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // Unboxes the native result and reads it as EnvironmentReflection; a layout mismatch
@@ -74,7 +74,7 @@ public class EnvironmentReflectionProperty : Property<CALNELIA.Toon.EnvironmentR
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_EnvironmentReflection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_EnvironmentReflection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 }

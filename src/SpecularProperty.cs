@@ -45,7 +45,7 @@ public class SpecularProperty : Property<CALNELIA.Toon.Specular>
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(uniform);
         il2cpp_param_arr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(keywords);
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Uniform_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 
@@ -57,7 +57,7 @@ public class SpecularProperty : Property<CALNELIA.Toon.Specular>
         var il2cpp_param_arr = stackalloc void*[1];
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         var exp = default(System.IntPtr);
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Specular_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetValue_Public_Virtual_Specular_Material_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
         // The result is unboxed and reinterpreted as Specular, so the managed type must share the
         // native value's size and layout.
@@ -73,7 +73,7 @@ public class SpecularProperty : Property<CALNELIA.Toon.Specular>
         il2cpp_param_arr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(material);
         il2cpp_param_arr[1] = &value;
         var exp = default(System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Specular_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_param_arr, ref exp);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Material_Specular_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cpp_param_arr, ref exp);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exp);
     }
 }

@@ -141,7 +141,7 @@ public class LevitateObject : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
 		// The native method takes no arguments; a native exception comes back through num.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		// A nonzero num is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
@@ -152,7 +152,7 @@ public class LevitateObject : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -162,7 +162,7 @@ public class LevitateObject : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LevitateObject>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

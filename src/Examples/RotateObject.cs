@@ -29,7 +29,7 @@ public class RotateObject : MonoBehaviour
 			nint exc = 0;
 			// Disposing the state machine runs natively; any native exception is rethrown on the
 			// next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// Rethrows a native exception as a managed one; exc stays zero when the native call
 			// succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ public class RotateObject : MonoBehaviour
 		public unsafe bool MoveNext()
 		{
 			nint exc = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// MoveNext returns a boxed native bool; the result is unboxed and read as a single
 			// byte. True means the coroutine yielded again, false means it finished.
@@ -54,7 +54,7 @@ public class RotateObject : MonoBehaviour
 			get
 			{
 				nint exc = 0;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero native pointer maps to null; any other pointer is wrapped through the
 				// object pool rather than a fresh wrapper per call.
@@ -67,7 +67,7 @@ public class RotateObject : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			nint exc = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +78,7 @@ public class RotateObject : MonoBehaviour
 			get
 			{
 				nint exc = 0;
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
 			}
@@ -249,7 +249,7 @@ public class RotateObject : MonoBehaviour
 		nint exc = 0;
 		// Runs the native Start; the body executes natively, and any native exception is rethrown
 		// after it returns.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -258,7 +258,7 @@ public class RotateObject : MonoBehaviour
 	public unsafe IEnumerator ChangeYDirection()
 	{
 		nint exc = 0;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeYDirection_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeYDirection_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns a new enumerator wrapping the native state machine, or null if the native call
 		// returned zero. It does not start the coroutine by itself.
@@ -272,7 +272,7 @@ public class RotateObject : MonoBehaviour
 		nint exc = 0;
 		// The native OnDestroy runs here, and any exception it throws is raised on the managed
 		// side afterwards.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -282,7 +282,7 @@ public class RotateObject : MonoBehaviour
 	{
 		nint exc = 0;
 		// Per-frame spin and bob logic runs entirely in native code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -292,7 +292,7 @@ public class RotateObject : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RotateObject>.NativeClassPtr))
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

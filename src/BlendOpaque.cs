@@ -4,7 +4,7 @@ public enum BlendOpaque
 {
 	Default,
 	/// <summary>
-	/// Pinned to 4 so it equals Blend.Custom's integer value.
+	/// Pinned to Blend.Custom's integer value.
 	/// </summary>
-	Custom = 4
+	Custom = (int)Blend.Custom
 }
